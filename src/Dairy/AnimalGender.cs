@@ -1,0 +1,11 @@
+namespace Elladex.Common.Dairy;
+
+public enum AnimalGender
+{
+    /// <summary>
+    /// Unknown is 0, so an unset gender reads as Unknown.
+    /// </summary>
+    Unknown,
+    Male,
+    Female
+}

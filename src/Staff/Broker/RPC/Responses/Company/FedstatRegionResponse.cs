@@ -1,0 +1,26 @@
+using MassTransit;
+using Newtonsoft.Json;
+using FedstatRegionV3 = System.Text.Json.Serialization.JsonPropertyNameAttribute;
+
+namespace Elladex.Common.Staff.Broker.RPC.Responses.Company;
+
+
+/// <summary>
+/// Регион ФС государственной статистики (ФЕДСТАТ)
+/// </summary>
+[MessageUrn("fedstat-region-response", true)]
+public class FedstatRegionResponse
+{
+    /// <summary>
+    /// Код
+    /// </summary>
+    [JsonProperty("code"), FedstatRegionV3("code")]
+    public string? Code { get; set; }
+
+
+    /// <summary>
+    /// Название
+    /// </summary>
+    [JsonProperty("name"), FedstatRegionV3("name")]
+    public string? Name { get; set; }
+}
