@@ -13,14 +13,8 @@ namespace Elladex.Common.Standard.Broker.Pesticides;
 public record DeletePesticideEvent : BaseMessage
 {
     /// <summary>
-    /// This body is only the id. EventId, Timestamp and ServiceName have no JSON attributes, so
-    /// they serialize under their own property names.
+    /// This body is only the id. EventId, Timestamp and ServiceName are BaseMessage's, under its
+    /// snake_case keys.
     /// </summary>
     [JsonProperty("pesticide_id")] [JsonPropertyName("pesticide_id")] public Guid PesticideId { get; init; }
-
-    public Guid EventId { get; init; }
-
-    public DateTime Timestamp { get; init; }
-
-    public string ServiceName { get; init; }
 }

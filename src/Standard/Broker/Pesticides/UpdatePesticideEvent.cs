@@ -14,10 +14,4 @@ namespace Elladex.Common.Standard.Broker.Pesticides;
 public record UpdatePesticideEvent : BaseMessage
 {
     [JsonProperty("pesticide")] [JsonPropertyName("pesticide")] public SyncPesticideDto Pesticide { get; init; }
-
-    public Guid EventId { get; init; }
-
-    public DateTime Timestamp { get; init; }
-
-    public string ServiceName { get; init; }
 }

@@ -14,10 +14,4 @@ public record UpdatePesticidesEvent: BaseMessage
     /// that read the array.
     /// </summary>
     [JsonProperty("pesticides")] [JsonPropertyName("pesticides")] public SyncPesticideDto[] Pesticide { get; init; }
-
-    public Guid EventId { get; init; }
-
-    public DateTime Timestamp { get; init; }
-
-    public string ServiceName { get; init; }
 }
