@@ -38,9 +38,10 @@ public class CompanyResponder(ILogger<BaseRpcConsumer<GetCompanyRequest>> logger
 
 public class CompanyResponderDefinition(IOptions<BusConfig> options) : BaseRpcConsumerDefinition<CompanyResponder, GetCompanyRequest>(options);
 
+/// <summary>Only owns its queue.</summary>
 public class ClaimsResponder(ILogger<BaseRpcConsumer<GetUserClaimsRequest>> logger) : BaseRpcConsumer<GetUserClaimsRequest>(logger)
 {
-    protected override Task ProcessAsync(ConsumeContext<GetUserClaimsRequest> context) => context.RespondAsync(new ErrorResponse());
+    protected override Task ProcessAsync(ConsumeContext<GetUserClaimsRequest> context) => Task.CompletedTask;
 }
 
 public class ClaimsResponderDefinition(IOptions<BusConfig> options) : BaseRpcConsumerDefinition<ClaimsResponder, GetUserClaimsRequest>(options);
@@ -58,7 +59,7 @@ public class RpcTests
         TestService.StartAsync($"{name}-{TestService.Run}", x => x.AddConsumer<CompanyResponder, CompanyResponderDefinition>());
 
     private static StaffClient Client(TestService service) =>
-        ActivatorUtilities.CreateInstance<StaffClient>(service.Provider, service.Provider.GetRequiredService<IClientFactory>());
+        ActivatorUtilities.CreateInstance<StaffClient>(service.Provider);
 
     [Fact]
     public async Task Reply_comes_back_as_a_successful_result_holding_it()
