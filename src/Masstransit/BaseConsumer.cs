@@ -34,9 +34,8 @@ public abstract class BaseConsumer<TEvent> : IConsumer<TEvent> where TEvent : cl
     /// <inheritdoc/>
     public async Task Consume(ConsumeContext<TEvent> context)
     {
-        // Every exception from ProcessAsync is caught and only logged, so Consume always completes
-        // and the message counts as consumed; retry and error queues never see a failure from
-        // here.
+        // Every exception from ProcessAsync is logged and rethrown, so retry, fault publishing and
+        // the error queue still see the failure.
         try
         {
             await ProcessAsync(context);
@@ -46,6 +45,7 @@ public abstract class BaseConsumer<TEvent> : IConsumer<TEvent> where TEvent : cl
             // The event type name goes into the log as a structured property, so failures can be
             // filtered per message type.
             _logger.LogError(exception, "При обработке события {EventType} произошла ошибка", typeof(TEvent).Name);
+            throw;
         }
     }
 }

@@ -82,7 +82,7 @@ public class EventTests
     }
 
     [Fact]
-    public async Task Failure_in_ProcessAsync_is_logged_and_the_message_still_counts_as_consumed()
+    public async Task Failure_in_ProcessAsync_is_logged_and_the_message_goes_to_the_error_queue()
     {
         var identity = $"identity-{Run}";
         await using var service = await StartAsync(identity, x => x.AddConsumer<Recording<ISyncUsersFanoutEvent>, Fanout<ISyncUsersFanoutEvent>>());
@@ -90,12 +90,13 @@ public class EventTests
         service.Recorder.Throws = m => ((ISyncUsersFanoutEvent)m).EventId == failing;
 
         await service.Bus.Publish<ISyncUsersFanoutEvent>(new { EventId = failing });
-        await service.Bus.Publish<ISyncUsersFanoutEvent>(new { EventId = Guid.NewGuid() });
+        var later = Guid.NewGuid();
+        await service.Bus.Publish<ISyncUsersFanoutEvent>(new { EventId = later });
 
-        await Eventually(() => service.Recorder.Deliveries.Count == 2, "the message after the failing one");
-        Assert.Single(service.Recorder.Of<ISyncUsersFanoutEvent>(), m => m.EventId == failing);
+        await Eventually(() => service.Recorder.Of<ISyncUsersFanoutEvent>().Any(m => m.EventId == later), "the message after the failing one");
+        Assert.Equal(4, service.Recorder.Of<ISyncUsersFanoutEvent>().Count(m => m.EventId == failing)); // the definition's three retries
         Assert.Contains(service.Logs.Entries, e => e.Level == LogLevel.Error && e.Text.Contains(nameof(ISyncUsersFanoutEvent))
                                                    && e.Error?.Message == "processing failed");
-        Assert.Null(await Broker.Consumers($"fanout-sync-users.{identity}_error"));
+        Assert.Equal(1u, await Broker.Messages($"fanout-sync-users.{identity}_error"));
     }
 }

@@ -142,6 +142,13 @@ public static class Broker
         }
     }
 
+    public static async Task<uint> Messages(string queue)
+    {
+        await using var connection = await new ConnectionFactory { HostName = "localhost" }.CreateConnectionAsync();
+        await using var channel = await connection.CreateChannelAsync();
+        return (await channel.QueueDeclarePassiveAsync(queue)).MessageCount;
+    }
+
     public static async Task Delete(string queue)
     {
         await using var connection = await new ConnectionFactory { HostName = "localhost" }.CreateConnectionAsync();
