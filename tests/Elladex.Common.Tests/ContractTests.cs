@@ -1,6 +1,7 @@
 using System.Collections;
 using System.Text.Json;
 using System.Text.Json.Nodes;
+using Elladex.Common.Analyst.Broker;
 using Newtonsoft.Json;
 using Xunit;
 
@@ -27,6 +28,14 @@ public class ContractTests
         Assert.True(JsonNode.DeepEquals(JsonNode.Parse(systemText), JsonNode.Parse(newtonsoft)), $"{systemText}\n{newtonsoft}");
         Assert.Equal(systemText, System.Text.Json.JsonSerializer.Serialize(JsonConvert.DeserializeObject(systemText, type), type));
         Assert.Equal(newtonsoft, JsonConvert.SerializeObject(System.Text.Json.JsonSerializer.Deserialize(newtonsoft, type)));
+    }
+
+    [Fact]
+    public void Common_plan_livestock_request_sends_the_company_uuid_under_company_uuid()
+    {
+        var json = JsonNode.Parse(System.Text.Json.JsonSerializer.Serialize(new GetCommonPlanLivestockRequest { CompanyUuid = "c-1" }))!;
+
+        Assert.Equal("c-1", (string?)json["company_uuid"]);
     }
 
     /// <summary>A value for every settable property, so that each key is written.</summary>

@@ -13,10 +13,10 @@ namespace Elladex.Common.Analyst.Broker;
 public record GetCommonPlanLivestockRequest : BaseRpcMessage
 {
     /// <summary>
-    ///     Gets or sets animal storage id.
+    ///     Gets or sets company uuid.
     /// </summary>
-    [JsonProperty("animal_storage_id")]
-    [JsonPropertyName("animal_storage_id")]
+    [JsonProperty("company_uuid")]
+    [JsonPropertyName("company_uuid")]
     public string CompanyUuid { get; set; }
 
     /// <summary>
