@@ -2,7 +2,7 @@ using MassTransit;
 using Newtonsoft.Json;
 using System;
 using System.ComponentModel.DataAnnotations;
-using CompanyIntegratorResponseV3 = System.Text.Json.Serialization.JsonPropertyNameAttribute;
+using Name = System.Text.Json.Serialization.JsonPropertyNameAttribute;
 
 namespace Elladex.Common.Staff.Broker.RPC.Responses.Company;
 
@@ -18,14 +18,14 @@ public class CompanyIntegratorResponse
     /// <summary>
     /// Идентификатор пользователя в staff, на которого зарегистрирована компания
     /// </summary>
-    [JsonProperty("integrator_user_id"), CompanyIntegratorResponseV3("integrator_user_id")]
+    [JsonProperty("integrator_user_id"), Name("integrator_user_id")]
     public Guid IntegratorUserId { get; set; }
 
 
     /// <summary>
     /// Имя
     /// </summary>
-    [JsonProperty("first_name"), CompanyIntegratorResponseV3("first_name")]
+    [JsonProperty("first_name"), Name("first_name")]
     [Required]
     public string? FirstName { get; set; }
 
@@ -33,7 +33,7 @@ public class CompanyIntegratorResponse
     /// <summary>
     /// Фамилия
     /// </summary>
-    [JsonProperty("last_name"), CompanyIntegratorResponseV3("last_name")]
+    [JsonProperty("last_name"), Name("last_name")]
     [Required]
     public string? LastName { get; set; }
 }

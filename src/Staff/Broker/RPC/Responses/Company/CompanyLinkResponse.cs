@@ -2,7 +2,7 @@ using MassTransit;
 using Newtonsoft.Json;
 using System;
 using System.ComponentModel.DataAnnotations;
-using LinkResponseV3 = System.Text.Json.Serialization.JsonPropertyNameAttribute;
+using Name = System.Text.Json.Serialization.JsonPropertyNameAttribute;
 
 namespace Elladex.Common.Staff.Broker.RPC.Responses.Company;
 
@@ -16,14 +16,14 @@ public class CompanyLinkResponse
     /// <summary>
     /// Идентификатор компании в staff
     /// </summary>
-    [JsonProperty("company_uuid"), LinkResponseV3("company_uuid")]
+    [JsonProperty("company_uuid"), Name("company_uuid")]
     public Guid CompanyUuid { get; set; }
 
 
     /// <summary>
     /// Идентификатор компании (ИНН в системе)
     /// </summary>
-    [JsonProperty("company_id"), LinkResponseV3("company_id")]
+    [JsonProperty("company_id"), Name("company_id")]
     [Required]
     public string CompanyId { get; set; } = null!;
 
@@ -31,19 +31,19 @@ public class CompanyLinkResponse
     /// <summary>
     /// Наименование компании
     /// </summary>
-    [JsonProperty("name"), LinkResponseV3("name")]
+    [JsonProperty("name"), Name("name")]
     [Required]
     public string Name { get; set; } = null!;
 
     /// <summary>
     /// Организационно-правовая форма
     /// </summary>
-    [JsonProperty("legal_form"), LinkResponseV3("legal_form")]
+    [JsonProperty("legal_form"), Name("legal_form")]
     public string? LegalForm { get; set; }
 
     /// <summary>
     /// ИНН
     /// </summary>
-    [JsonProperty("inn"), LinkResponseV3("inn")]
+    [JsonProperty("inn"), Name("inn")]
     public string? Inn { get; set; }
 }

@@ -1,6 +1,6 @@
 using MassTransit;
 using Newtonsoft.Json;
-using FedstatRegionV3 = System.Text.Json.Serialization.JsonPropertyNameAttribute;
+using Name = System.Text.Json.Serialization.JsonPropertyNameAttribute;
 
 namespace Elladex.Common.Staff.Broker.RPC.Responses.Company;
 
@@ -14,13 +14,13 @@ public class FedstatRegionResponse
     /// <summary>
     /// Код
     /// </summary>
-    [JsonProperty("code"), FedstatRegionV3("code")]
+    [JsonProperty("code"), Name("code")]
     public string? Code { get; set; }
 
 
     /// <summary>
     /// Название
     /// </summary>
-    [JsonProperty("name"), FedstatRegionV3("name")]
+    [JsonProperty("name"), Name("name")]
     public string? Name { get; set; }
 }

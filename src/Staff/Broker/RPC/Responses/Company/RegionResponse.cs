@@ -1,6 +1,6 @@
 using MassTransit;
 using Newtonsoft.Json;
-using RegionResponseV3 = System.Text.Json.Serialization.JsonPropertyNameAttribute;
+using Name = System.Text.Json.Serialization.JsonPropertyNameAttribute;
 
 namespace Elladex.Common.Staff.Broker.RPC.Responses.Company;
 
@@ -15,13 +15,13 @@ public class RegionResponse
     /// <summary>
     /// Код
     /// </summary>
-    [JsonProperty("code"), RegionResponseV3("code")]
+    [JsonProperty("code"), Name("code")]
     public string? Code { get; set; }
 
 
     /// <summary>
     /// Название региона
     /// </summary>
-    [JsonProperty("name"), RegionResponseV3("name")]
+    [JsonProperty("name"), Name("name")]
     public string? Name { get; set; }
 }
