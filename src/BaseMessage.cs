@@ -2,7 +2,7 @@ using MassTransit;
 using Newtonsoft.Json;
 using System;
 using System.Text.Json.Serialization;
-using SerdesJsonIgnoreAttribute = Newtonsoft.Json.JsonIgnoreAttribute;
+using JsonIgnoreAttribute = Newtonsoft.Json.JsonIgnoreAttribute;
 
 namespace Elladex.Common
 {

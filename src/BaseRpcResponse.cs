@@ -1,6 +1,6 @@
 using Newtonsoft.Json;
 using System.Text.Json.Serialization;
-using SerdesJsonIgnoreAttribute = Newtonsoft.Json.JsonIgnoreAttribute;
+using JsonIgnoreAttribute = Newtonsoft.Json.JsonIgnoreAttribute;
 namespace Elladex.Common
 {
     /// <summary>

@@ -2,7 +2,7 @@ using Newtonsoft.Json;
 using System.Text.Json.Serialization;
 using MassTransit;
 using Elladex.Common.Standard.Models.AgriculturalMachineryModels;
-using SerdesJsonIgnoreAttribute = Newtonsoft.Json.JsonIgnoreAttribute;
+using JsonIgnoreAttribute = Newtonsoft.Json.JsonIgnoreAttribute;
 
 namespace Elladex.Common.Standard.Rpc.Responses
 {

@@ -3,7 +3,7 @@ using System.Text.Json.Serialization;
 using MassTransit;
 using System.Collections.Generic;
 using Elladex.Common.Standard.Models.AgriculturalMachineryModels;
-using SerdesJsonIgnoreAttribute = Newtonsoft.Json.JsonIgnoreAttribute;
+using JsonIgnoreAttribute = Newtonsoft.Json.JsonIgnoreAttribute;
 
 
 namespace Elladex.Common.Standard.Rpc.Responses

@@ -1,7 +1,7 @@
 using Newtonsoft.Json;
 using Elladex.Common.Standard.Models.Fertilizers;
 using System.Text.Json.Serialization;
-using SerdesJsonIgnoreAttribute = Newtonsoft.Json.JsonIgnoreAttribute;
+using JsonIgnoreAttribute = Newtonsoft.Json.JsonIgnoreAttribute;
 using MassTransit;
 
 namespace Elladex.Common.Standard.RPC.Responses
