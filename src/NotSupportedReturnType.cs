@@ -13,6 +13,6 @@ namespace Elladex.Common
         /// <summary>
         /// Fills the type into the {0} slot of ErrorMessage via string.Format.
         /// </summary>
-        public NotSupportedReturnType(Type retunType) : base(string.Format(ErrorMessage, retunType)) { }
+        public NotSupportedReturnType(Type returnType) : base(string.Format(ErrorMessage, returnType)) { }
     }
 }
